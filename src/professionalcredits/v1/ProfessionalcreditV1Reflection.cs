@@ -43,7 +43,7 @@ namespace App.Grpc.Protobuf.successionmanagement.professionalcredits.v1 {
             "ZXFEdG8aMC5hcGkuY29tbW9uLnYxLmR0by5Db21tb25Mb29rdXBMaXN0UmVz",
             "RHRvTWVzc2FnZRKJAQoGR2V0QWxsEiUuYXBpLmNvbW1vbi52MS5kdG8uQ29t",
             "bW9uR2V0QWxsUmVxRHRvGlguYXBpLnN1Y2Nlc3Npb25tYW5hZ2VtZW50LnBy",
-            "b2Zlc3Npb25hbENyZWRpdHMudjEuZHRvLlByb2Zlc3Npb25hbENyZWRpdExp",
+            "b2Zlc3Npb25hbGNyZWRpdHMudjEuZHRvLlByb2Zlc3Npb25hbENyZWRpdExp",
             "c3RSZXNEdG9NZXNzYWdlEmcKDExvb2t1cEdldEFsbBIlLmFwaS5jb21tb24u",
             "djEuZHRvLkNvbW1vbkdldEFsbFJlcUR0bxowLmFwaS5jb21tb24udjEuZHRv",
             "LkNvbW1vbkxvb2t1cExpc3RSZXNEdG9NZXNzYWdlEosBCgdHZXRQYWdlEiYu",

@@ -92,6 +92,38 @@ public sealed partial class CreateReasonRequest : pb::IMessage<CreateReasonReque
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc insertion point")]
   public pb::UnknownFieldSet UnknownFields => _unknownFields;
 
+  private static readonly pb::MessageParser<CreateReasonRequest> _parser = new pb::MessageParser<CreateReasonRequest>(() => new CreateReasonRequest());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<CreateReasonRequest> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonV1DtoReflection.Descriptor.MessageTypes[0]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public CreateReasonRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public CreateReasonRequest(CreateReasonRequest other) : this() {
+    reasonName_ = other.reasonName_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public CreateReasonRequest Clone() {
+    return new CreateReasonRequest(this);
+  }
+
   /// <summary>Field number for the "ReasonName" field.</summary>
   public const int ReasonNameFieldNumber = 1;
 
@@ -106,6 +138,77 @@ public sealed partial class CreateReasonRequest : pb::IMessage<CreateReasonReque
       // which is also the default.
       reasonName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as CreateReasonRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(CreateReasonRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (ReasonName != other.ReasonName) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (ReasonName.Length != 0) hash ^= ReasonName.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (ReasonName.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(ReasonName);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    if (ReasonName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ReasonName);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(CreateReasonRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.ReasonName.Length != 0) {
+      ReasonName = other.ReasonName;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -130,6 +233,26 @@ public sealed partial class CreateReasonRequest : pb::IMessage<CreateReasonReque
       }
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          ReasonName = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
 }
 
 /// <summary>
@@ -143,6 +266,39 @@ public sealed partial class UpdateReasonRequest : pb::IMessage<UpdateReasonReque
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc insertion point")]
   public pb::UnknownFieldSet UnknownFields => _unknownFields;
+
+  private static readonly pb::MessageParser<UpdateReasonRequest> _parser = new pb::MessageParser<UpdateReasonRequest>(() => new UpdateReasonRequest());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<UpdateReasonRequest> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonV1DtoReflection.Descriptor.MessageTypes[1]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public UpdateReasonRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public UpdateReasonRequest(UpdateReasonRequest other) : this() {
+    id_ = other.id_;
+    reasonName_ = other.reasonName_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public UpdateReasonRequest Clone() {
+    return new UpdateReasonRequest(this);
+  }
 
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
@@ -176,12 +332,119 @@ public sealed partial class UpdateReasonRequest : pb::IMessage<UpdateReasonReque
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as UpdateReasonRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(UpdateReasonRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (ReasonName != other.ReasonName) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (ReasonName.Length != 0) hash ^= ReasonName.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (ReasonName.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(ReasonName);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (ReasonName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ReasonName);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(UpdateReasonRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.ReasonName.Length != 0) {
+      ReasonName = other.ReasonName;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
   uint tag;
   while ((tag = input.ReadTag()) != 0) {
     switch(tag) {
         default:
           _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          ReasonName = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
           break;
         case 10: {
           Id = input.ReadString();
@@ -207,6 +470,39 @@ public sealed partial class ReasonResponse : pb::IMessage<ReasonResponse>
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc insertion point")]
   public pb::UnknownFieldSet UnknownFields => _unknownFields;
+
+  private static readonly pb::MessageParser<ReasonResponse> _parser = new pb::MessageParser<ReasonResponse>(() => new ReasonResponse());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<ReasonResponse> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonV1DtoReflection.Descriptor.MessageTypes[2]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonResponse() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonResponse(ReasonResponse other) : this() {
+    id_ = other.id_;
+    reasonName_ = other.reasonName_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonResponse Clone() {
+    return new ReasonResponse(this);
+  }
 
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
@@ -238,12 +534,119 @@ public sealed partial class ReasonResponse : pb::IMessage<ReasonResponse>
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as ReasonResponse);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(ReasonResponse other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (ReasonName != other.ReasonName) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (ReasonName.Length != 0) hash ^= ReasonName.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (ReasonName.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(ReasonName);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (ReasonName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ReasonName);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(ReasonResponse other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.ReasonName.Length != 0) {
+      ReasonName = other.ReasonName;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
   uint tag;
   while ((tag = input.ReadTag()) != 0) {
     switch(tag) {
         default:
           _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          ReasonName = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
           break;
         case 10: {
           Id = input.ReadString();
@@ -269,6 +672,41 @@ public sealed partial class ReasonResDtoMessage : pb::IMessage<ReasonResDtoMessa
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc insertion point")]
   public pb::UnknownFieldSet UnknownFields => _unknownFields;
+
+  private static readonly pb::MessageParser<ReasonResDtoMessage> _parser = new pb::MessageParser<ReasonResDtoMessage>(() => new ReasonResDtoMessage());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<ReasonResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonV1DtoReflection.Descriptor.MessageTypes[3]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonResDtoMessage(ReasonResDtoMessage other) : this() {
+    status_ = other.status_;
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    errors_ = other.errors_.Clone();
+    title_ = other.title_ != null ? other.title_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonResDtoMessage Clone() {
+    return new ReasonResDtoMessage(this);
+  }
 
   /// <summary>Field number for the "Status" field.</summary>
   public const int StatusFieldNumber = 1;
@@ -347,6 +785,112 @@ public sealed partial class ReasonResDtoMessage : pb::IMessage<ReasonResDtoMessa
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as ReasonResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(ReasonResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    if (!errors_.Equals(other.errors_)) return false;
+    if (!object.Equals(Title, other.Title)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    hash ^= errors_.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (data_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Data);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (title_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Title);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (title_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Title);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(ReasonResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonResponse();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.title_ != null) {
+      if (title_ == null) {
+        Title = new global::Google.Protobuf.WellKnownTypes.StringValue();
+      }
+      Title.MergeFrom(other.Title);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
   uint tag;
   while ((tag = input.ReadTag()) != 0) {
@@ -388,6 +932,44 @@ public sealed partial class ReasonResDtoMessage : pb::IMessage<ReasonResDtoMessa
       }
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonResponse();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (title_ == null) {
+            Title = new global::Google.Protobuf.WellKnownTypes.StringValue();
+          }
+          input.ReadMessage(Title);
+          break;
+        }
+      }
+    }
+  }
 }
 
 /// <summary>
@@ -401,6 +983,39 @@ public sealed partial class ReasonPageResDto : pb::IMessage<ReasonPageResDto>
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc insertion point")]
   public pb::UnknownFieldSet UnknownFields => _unknownFields;
+
+  private static readonly pb::MessageParser<ReasonPageResDto> _parser = new pb::MessageParser<ReasonPageResDto>(() => new ReasonPageResDto());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<ReasonPageResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonV1DtoReflection.Descriptor.MessageTypes[4]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonPageResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonPageResDto(ReasonPageResDto other) : this() {
+    items_ = other.items_.Clone();
+    pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonPageResDto Clone() {
+    return new ReasonPageResDto(this);
+  }
 
   /// <summary>Field number for the "Items" field.</summary>
   public const int ItemsFieldNumber = 1;
@@ -441,6 +1056,85 @@ public sealed partial class ReasonPageResDto : pb::IMessage<ReasonPageResDto>
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as ReasonPageResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(ReasonPageResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (!items_.Equals(other.items_)) return false;
+    if (!object.Equals(PageInfo, other.PageInfo)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (pageInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(ReasonPageResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    if (other.pageInfo_ != null) {
+      if (pageInfo_ == null) {
+        PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+      }
+      PageInfo.MergeFrom(other.PageInfo);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
   uint tag;
   while ((tag = input.ReadTag()) != 0) {
@@ -465,6 +1159,33 @@ public sealed partial class ReasonPageResDto : pb::IMessage<ReasonPageResDto>
       }
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  }
 }
 
 /// <summary>
@@ -478,6 +1199,41 @@ public sealed partial class ReasonPageResDtoMessage : pb::IMessage<ReasonPageRes
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc insertion point")]
   public pb::UnknownFieldSet UnknownFields => _unknownFields;
+
+  private static readonly pb::MessageParser<ReasonPageResDtoMessage> _parser = new pb::MessageParser<ReasonPageResDtoMessage>(() => new ReasonPageResDtoMessage());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<ReasonPageResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonV1DtoReflection.Descriptor.MessageTypes[5]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonPageResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonPageResDtoMessage(ReasonPageResDtoMessage other) : this() {
+    status_ = other.status_;
+    title_ = other.title_ != null ? other.title_.Clone() : null;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonPageResDtoMessage Clone() {
+    return new ReasonPageResDtoMessage(this);
+  }
 
   /// <summary>Field number for the "Status" field.</summary>
   public const int StatusFieldNumber = 1;
@@ -548,6 +1304,112 @@ public sealed partial class ReasonPageResDtoMessage : pb::IMessage<ReasonPageRes
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as ReasonPageResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(ReasonPageResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (!object.Equals(Title, other.Title)) return false;
+    if (!errors_.Equals(other.errors_)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= errors_.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(ReasonPageResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null) {
+        Title = new global::Google.Protobuf.WellKnownTypes.StringValue();
+      }
+      Title.MergeFrom(other.Title);
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonPageResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
   uint tag;
   while ((tag = input.ReadTag()) != 0) {
@@ -582,6 +1444,44 @@ public sealed partial class ReasonPageResDtoMessage : pb::IMessage<ReasonPageRes
       }
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          if (title_ == null) {
+            Title = new global::Google.Protobuf.WellKnownTypes.StringValue();
+          }
+          input.ReadMessage(Title);
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
 }
 
 /// <summary>
@@ -595,6 +1495,38 @@ public sealed partial class ReasonListResDto : pb::IMessage<ReasonListResDto>
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc insertion point")]
   public pb::UnknownFieldSet UnknownFields => _unknownFields;
+
+  private static readonly pb::MessageParser<ReasonListResDto> _parser = new pb::MessageParser<ReasonListResDto>(() => new ReasonListResDto());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<ReasonListResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonV1DtoReflection.Descriptor.MessageTypes[6]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonListResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonListResDto(ReasonListResDto other) : this() {
+    items_ = other.items_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonListResDto Clone() {
+    return new ReasonListResDto(this);
+  }
 
   /// <summary>Field number for the "Items" field.</summary>
   public const int ItemsFieldNumber = 1;
@@ -613,6 +1545,70 @@ public sealed partial class ReasonListResDto : pb::IMessage<ReasonListResDto>
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as ReasonListResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(ReasonListResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (!items_.Equals(other.items_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(ReasonListResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
   uint tag;
   while ((tag = input.ReadTag()) != 0) {
@@ -623,6 +1619,26 @@ public sealed partial class ReasonListResDto : pb::IMessage<ReasonListResDto>
         case 10: {
           // Items are appended in the order they arrive on the wire.
           items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
           break;
         }
       }
@@ -641,6 +1657,41 @@ public sealed partial class ReasonListResDtoMessage : pb::IMessage<ReasonListRes
 
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc insertion point")]
   public pb::UnknownFieldSet UnknownFields => _unknownFields;
+
+  private static readonly pb::MessageParser<ReasonListResDtoMessage> _parser = new pb::MessageParser<ReasonListResDtoMessage>(() => new ReasonListResDtoMessage());
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<ReasonListResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonV1DtoReflection.Descriptor.MessageTypes[7]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonListResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonListResDtoMessage(ReasonListResDtoMessage other) : this() {
+    status_ = other.status_;
+    title_ = other.title_ != null ? other.title_.Clone() : null;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public ReasonListResDtoMessage Clone() {
+    return new ReasonListResDtoMessage(this);
+  }
 
   /// <summary>Field number for the "Status" field.</summary>
   public const int StatusFieldNumber = 1;
@@ -710,6 +1761,112 @@ public sealed partial class ReasonListResDtoMessage : pb::IMessage<ReasonListRes
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override bool Equals(object other) {
+    return Equals(other as ReasonListResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public bool Equals(ReasonListResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (!object.Equals(Title, other.Title)) return false;
+    if (!errors_.Equals(other.errors_)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= errors_.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public void MergeFrom(ReasonListResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null) {
+        Title = new global::Google.Protobuf.WellKnownTypes.StringValue();
+      }
+      Title.MergeFrom(other.Title);
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonListResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
   uint tag;
   while ((tag = input.ReadTag()) != 0) {
@@ -735,6 +1892,44 @@ public sealed partial class ReasonListResDtoMessage : pb::IMessage<ReasonListRes
         }
         case 34: {
           // A repeated tag 34 merges into the same list object, which appends its items.
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonListResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          if (title_ == null) {
+            Title = new global::Google.Protobuf.WellKnownTypes.StringValue();
+          }
+          input.ReadMessage(Title);
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
           if (data_ == null) {
             Data = new global::App.Grpc.Protobuf.successionmanagement.reasons.v1.DTO.ReasonListResDto();
           }

@@ -1,5 +1,18 @@
+using Microsoft.EntityFrameworkCore;
+using App.Grpc.Services;
+
 var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddGrpc();
+builder.Services.AddDbContext<SuccessionManagementContext>(options =>
+    options.UseSqlite(builder.Configuration.GetConnectionString("SuccessionManagement")));
 
 var app = builder.Build();
+
+// The schema is the EF model, created when the database has none; there are no migrations.
+using (var scope = app.Services.CreateScope()) {
+  scope.ServiceProvider.GetRequiredService<SuccessionManagementContext>().Database.EnsureCreated();
+}
+
+app.MapGrpcService<ReasonService>();
+
 app.Run();

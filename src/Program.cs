@@ -14,5 +14,14 @@ using (var scope = app.Services.CreateScope()) {
 }
 
 app.MapGrpcService<ReasonService>();
+app.MapGrpcService<JobFamilyService>();
+app.MapGrpcService<CriticalJobService>();
+app.MapGrpcService<CriticalPathService>();
+app.MapGrpcService<EmployeeProfessCredService>();
+app.MapGrpcService<JobTitleService>();
+app.MapGrpcService<ProfessCreJobTitleMappingService>();
+app.MapGrpcService<ProfessionalCreditService>();
+app.MapGrpcService<AssessmentQuestionService>();
+app.MapGrpcService<RenewalIntervalService>();
 
 app.Run();

@@ -91,6 +91,16 @@ namespace App.Grpc.Services {
       return Found<TMessage>(record);
     }
 
+    public async Task<CommondEmptyResDtoMessage> Delete(string id) {
+      var record = await Find(id);
+      if (record == null) {
+        return NotFound<CommondEmptyResDtoMessage>();
+      }
+      context.Remove(record);
+      await context.SaveChangesAsync();
+      return Answer<CommondEmptyResDtoMessage>(StatusCodes.Status200OK, null);
+    }
+
     private async Task<TEntity> Find(string id) {
       return string.IsNullOrEmpty(id) ? null : await context.Set<TEntity>().FindAsync(id);
     }

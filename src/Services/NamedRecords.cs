@@ -34,7 +34,8 @@ namespace App.Grpc.Services {
 
     public async Task<TMessage> GetAllByIds<TMessage>(IEnumerable<string> ids) where TMessage : IMessage, new() {
       var wanted = ids.ToList();
-      return Items<TMessage>(await Ordered().Where(record => wanted.Contains(record.Id)).ToListAsync(), null);
+      // One JSON parameter for the whole list: a parameter per id fails past SQLite's variable limit.
+      return Items<TMessage>(await Ordered().Where(record => EF.Parameter(wanted).Contains(record.Id)).ToListAsync(), null);
     }
 
     public async Task<TMessage> GetAll<TMessage>() where TMessage : IMessage, new() {

@@ -21,6 +21,10 @@ namespace App.Grpc.Tests {
       Assert.Equal(transfer.Data, byId.Data);
       var byIds = client.GetAllByIds(new CommonActionByIdsReqDto { Ids = { transfer.Data.Id, "unknown" } });
       Assert.Equal(new[] { transfer.Data }, byIds.Data.Items);
+      // More ids than SQLite takes as separate SQL variables.
+      var manyIds = new CommonActionByIdsReqDto { Ids = { Enumerable.Range(0, 33000).Select(index => Guid.NewGuid().ToString()) } };
+      manyIds.Ids.Add(promotion.Data.Id);
+      Assert.Equal(new[] { promotion.Data }, client.GetAllByIds(manyIds).Data.Items);
       var all = client.GetAll(new CommonGetAllReqDto());
       Assert.Equal(new[] { promotion.Data, transfer.Data }, all.Data.Items);
       var page = client.GetPage(new CommonGetPageReqDto { PageNumber = 2, PageSize = 1 });

@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.successionmanagement.qssessmentquestions.v1 {
   public static partial class QssessmentquestionV1Reflection {
     #region Descriptor
-    /// <summary>File descriptor for successionmanagement/qssessmentquestions/v1/qssessmentquestion-v1.proto</summary>
+    /// <summary>File descriptor for api/successionmanagement/qssessmentquestions/v1/qssessmentquestion-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Callers that look up the service or its methods by reflection go through this property, so
       // it is never null after type initialization succeeds.
